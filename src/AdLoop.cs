@@ -5,6 +5,8 @@ using UnityEngine.Advertisements;
 
 public partial class AdLoop : MonoBehaviour
 {
+	public VideoPlayer Vid;
+
 	private void Start()
 	{
 		// CheckOver runs each time Vid reaches its end, so an ad may be offered after every
