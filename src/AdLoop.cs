@@ -15,7 +15,7 @@ public partial class AdLoop : MonoBehaviour
 		Advertisement.Initialize("YOUR_GAME_ID", false);
 	}
 
-	private void CheckOver(UnityEngine.Video.VideoPlayer vp) {
+	private void CheckOver(VideoPlayer vp) {
 		// Ads not yet loaded are skipped, never waited for.
 		if (Advertisement.IsReady())
 		{
